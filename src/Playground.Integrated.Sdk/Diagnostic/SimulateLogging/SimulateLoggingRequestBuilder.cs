@@ -1,0 +1,94 @@
+#pragma warning disable CS0618
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using PlaygroundIntegratedSdkStub.Models;
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+namespace PlaygroundIntegratedSdkStub.Diagnostic.SimulateLogging
+{
+    /// <summary>
+    /// Builds and executes requests for operations under \diagnostic\simulate-logging
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class SimulateLoggingRequestBuilder : BaseRequestBuilder
+    #pragma warning restore CS1591
+    {
+        // <summary>
+        /// Instantiates a new <see cref="global::PlaygroundIntegratedSdkStub.Diagnostic.SimulateLogging.SimulateLoggingRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="pathParameters">The raw url decoded path parameters.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public SimulateLoggingRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/diagnostic/simulate-logging", pathParameters)
+        {
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="global::PlaygroundIntegratedSdkStub.Diagnostic.SimulateLogging.SimulateLoggingRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public SimulateLoggingRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/diagnostic/simulate-logging", rawUrl)
+        {
+        }
+        /// <summary>
+        /// Simulates logging statements and returns the messages as text.
+        /// </summary>
+        /// <returns>A Task&lt;string&gt;</returns>
+        /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        public async Task<string?> PostAsync(Action<RequestConfiguration<Microsoft.Kiota.Abstractions.DefaultQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
+        {
+            var requestInfo = ToPostRequestInformation(requestConfiguration);
+            var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
+            {
+                { "400", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "401", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "403", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "405", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "408", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "409", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "415", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "422", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "424", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "500", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "502", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "503", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "504", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+            };
+            return await this.RequestAdapter.SendPrimitiveAsync<string>(requestInfo, errorMapping, cancellationToken).ConfigureAwait(false);
+        }
+        /// <summary>
+        /// Simulates logging statements and returns the messages as text.
+        /// </summary>
+        /// <returns>A <see cref="RequestInformation"/></returns>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        public RequestInformation ToPostRequestInformation(Action<RequestConfiguration<Microsoft.Kiota.Abstractions.DefaultQueryParameters>>? requestConfiguration = default)
+        {
+            var requestInfo = new RequestInformation(Method.POST, UrlTemplate, PathParameters);
+            requestInfo.Configure(requestConfiguration);
+            requestInfo.Headers.TryAdd("Accept", "application/json;odata.metadata=minimal;odata.streaming=true");
+            return requestInfo;
+        }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <returns>A <see cref="global::PlaygroundIntegratedSdkStub.Diagnostic.SimulateLogging.SimulateLoggingRequestBuilder"/></returns>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        public SimulateLoggingRequestBuilder WithUrl(string rawUrl)
+        {
+            return new global::PlaygroundIntegratedSdkStub.Diagnostic.SimulateLogging.SimulateLoggingRequestBuilder(rawUrl, RequestAdapter);
+        }
+        /// <summary>
+        /// Configuration for the request such as headers, query parameters, and middleware options.
+        /// </summary>
+        [Obsolete("This class is deprecated. Please use the generic RequestConfiguration class generated by the generator.")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+        public class SimulateLoggingRequestBuilderPostRequestConfiguration : RequestConfiguration<Microsoft.Kiota.Abstractions.DefaultQueryParameters>
+        {
+        }
+    }
+}
+#pragma warning restore CS0618

@@ -1,0 +1,93 @@
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using PlaygroundIntegratedSdkStub.Models;
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading.Tasks;
+using System.Threading;
+namespace PlaygroundIntegratedSdkStub.Diagnostic.ThrowHttpRequestExceptionUpstream5xx
+{
+    /// <summary>
+    /// Builds and executes requests for operations under \diagnostic\throw-http-request-exception-upstream5xx
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class ThrowHttpRequestExceptionUpstream5xxRequestBuilder : BaseRequestBuilder
+    {
+        /// <summary>
+        /// Instantiates a new <see cref="global::PlaygroundIntegratedSdkStub.Diagnostic.ThrowHttpRequestExceptionUpstream5xx.ThrowHttpRequestExceptionUpstream5xxRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="pathParameters">Path parameters for the request</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public ThrowHttpRequestExceptionUpstream5xxRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/diagnostic/throw-http-request-exception-upstream5xx", pathParameters)
+        {
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="global::PlaygroundIntegratedSdkStub.Diagnostic.ThrowHttpRequestExceptionUpstream5xx.ThrowHttpRequestExceptionUpstream5xxRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public ThrowHttpRequestExceptionUpstream5xxRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/diagnostic/throw-http-request-exception-upstream5xx", rawUrl)
+        {
+        }
+        /// <summary>
+        /// Calls the diagnostic endpoint that deliberately throws an HttpRequestException with a 5xx status code.
+        /// </summary>
+        /// <returns>A <see cref="global::System.IO.Stream"/></returns>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">4XX Client error</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">5XX Server error</exception>
+        public async Task<global::System.IO.Stream?> PostAsync(Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
+        {
+            var requestInfo = ToPostRequestInformation(requestConfiguration);
+            var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
+            {
+                {"400", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"401", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"403", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"405", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"408", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"409", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"415", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"422", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"424", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"500", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"502", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"503", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"504", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+            };
+            return await RequestAdapter.SendPrimitiveAsync<global::System.IO.Stream>(requestInfo, errorMapping, cancellationToken).ConfigureAwait(false);
+        }
+        /// <summary>
+        /// Calls the diagnostic endpoint that deliberately throws an HttpRequestException with a 5xx status code.
+        /// </summary>
+        /// <returns>A <see cref="global::Microsoft.Kiota.Abstractions.RequestInformation"/></returns>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        public RequestInformation ToPostRequestInformation(Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default)
+        {
+            var requestInfo = new RequestInformation(Method.POST, UrlTemplate, PathParameters);
+            requestInfo.Configure(requestConfiguration);
+            requestInfo.Headers.TryAdd("Accept", "application/problem+json");
+            return requestInfo;
+        }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <returns>A <see cref="global::PlaygroundIntegratedSdkStub.Diagnostic.ThrowHttpRequestExceptionUpstream5xx.ThrowHttpRequestExceptionUpstream5xxRequestBuilder"/></returns>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        public ThrowHttpRequestExceptionUpstream5xxRequestBuilder WithUrl(string rawUrl)
+        {
+            return new global::PlaygroundIntegratedSdkStub.Diagnostic.ThrowHttpRequestExceptionUpstream5xx.ThrowHttpRequestExceptionUpstream5xxRequestBuilder(rawUrl, RequestAdapter);
+        }
+        /// <summary>
+        /// Configuration for the request such as headers, query parameters, and middleware options.
+        /// </summary>
+        [Obsolete("This class is deprecated. Please use the generic RequestConfiguration class generated by the generator.")]
+        [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+        public class ThrowHttpRequestExceptionUpstream5xxRequestBuilderPostRequestConfiguration : RequestConfiguration<DefaultQueryParameters>
+        {
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using Microsoft.Kiota.Abstractions;
+using System.Collections.Generic;
+using global::PlaygroundIntegratedSdk.Api.ModelBinderWithDtoTest.Solution1.Item;
+namespace PlaygroundIntegratedSdk.Api.ModelBinderWithDtoTest.Solution1
+{
+    /// <summary>
+    /// Builds and executes requests for operations under \api\model-binder-with-dto-test\solution-1
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class Solution1RequestBuilder : BaseRequestBuilder
+    {
+        /// <summary>
+        /// Gets an item from the PlaygroundIntegratedSdk.api.modelBinderWithDtoTest.solution-1.item collection
+        /// </summary>
+        /// <param name="position">The UserId ID of the user</param>
+        /// <returns>A <see cref="WithUserItemRequestBuilder"/></returns>
+        public WithUserItemRequestBuilder this[string position]
+        {
+            get
+            {
+                var urlTplParams = new Dictionary<string, object>(PathParameters);
+                urlTplParams.Add("UserId", position);
+                return new WithUserItemRequestBuilder(urlTplParams, RequestAdapter);
+            }
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="Solution1RequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="pathParameters">Path parameters for the request</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public Solution1RequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/api/model-binder-with-dto-test/solution-1", pathParameters)
+        {
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="Solution1RequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public Solution1RequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/api/model-binder-with-dto-test/solution-1", rawUrl)
+        {
+        }
+    }
+}
+#pragma warning restore CS1591

@@ -1,0 +1,110 @@
+#pragma warning disable CS0618
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using PlaygroundIntegratedSdkStub.Models;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
+namespace PlaygroundIntegratedSdkStub.Diagnostic.PostTimeSpan {
+    /// <summary>
+    /// Builds and executes requests for operations under \diagnostic\post-time-span
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class PostTimeSpanRequestBuilder : BaseRequestBuilder {
+        /// <summary>
+        /// Instantiates a new <see cref="PostTimeSpanRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="pathParameters">Path parameters for the request</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public PostTimeSpanRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/diagnostic/post-time-span{?timeSpan*}", pathParameters) {
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="PostTimeSpanRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public PostTimeSpanRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/diagnostic/post-time-span{?timeSpan*}", rawUrl) {
+        }
+        /// <summary>Post a thing.</summary>
+        /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <returns>A <see cref="string"/></returns>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 400 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 401 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 403 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 405 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 408 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 409 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 415 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 422 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 424 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 500 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 502 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 503 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 504 status code</exception>
+        public async Task<string?> PostAsync(Action<RequestConfiguration<PostTimeSpanRequestBuilder.PostTimeSpanRequestBuilderPostQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default) {
+            #pragma warning disable CS0618
+            RequestInformation requestInfo = ToPostRequestInformation(requestConfiguration);
+            global::System.Collections.Generic.Dictionary<string, global::Microsoft.Kiota.Abstractions.Serialization.ParsableFactory<global::Microsoft.Kiota.Abstractions.Serialization.IParsable>> errorMapping = new global::System.Collections.Generic.Dictionary<string, global::Microsoft.Kiota.Abstractions.Serialization.ParsableFactory<global::Microsoft.Kiota.Abstractions.Serialization.IParsable>> {
+                {"400", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"401", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"403", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"405", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"408", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"409", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"415", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"422", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"424", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"500", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"502", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"503", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"504", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+            };
+            return await this.RequestAdapter.SendPrimitiveAsync<string>(requestInfo, errorMapping, cancellationToken).ConfigureAwait(false);
+            #pragma warning restore CS0618
+        }
+        /// <summary>
+        /// Post a thing.
+        /// </summary>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <returns>A <see cref="RequestInformation"/></returns>
+        public RequestInformation ToPostRequestInformation(Action<RequestConfiguration<PostTimeSpanRequestBuilder.PostTimeSpanRequestBuilderPostQueryParameters>>? requestConfiguration = default) {
+            #pragma warning disable CS0618
+            RequestInformation requestInfo = new RequestInformation(Method.POST, UrlTemplate, PathParameters);
+            requestInfo.Configure(requestConfiguration);
+            requestInfo.Headers.TryAdd("Accept", "application/json;odata.metadata=minimal;odata.streaming=true");
+            return requestInfo;
+            #pragma warning restore CS0618
+        }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <returns>A <see cref="PostTimeSpanRequestBuilder"/></returns>
+        public PostTimeSpanRequestBuilder WithUrl(string rawUrl) {
+            return new PostTimeSpanRequestBuilder(rawUrl, RequestAdapter);
+        }
+        /// <summary>
+        /// Post a thing.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+        public class PostTimeSpanRequestBuilderPostQueryParameters {
+            /// <summary>
+            /// Query parameters for the request.
+            /// </summary>
+            [QueryParameter("timeSpan")]
+            public string? TimeSpan { get; set; }
+        }
+        /// <summary>
+        /// Configuration for the request such as headers, query parameters, and middleware options.
+        /// </summary>
+        [Obsolete("This class is deprecated. Please use the generic RequestConfiguration class generated by the generator.")]
+        [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+        public class PostTimeSpanRequestBuilderPostRequestConfiguration : RequestConfiguration<PostTimeSpanRequestBuilder.PostTimeSpanRequestBuilderPostQueryParameters> {
+        }
+    }
+}
+#pragma warning restore CS0618
