@@ -1,7 +1,7 @@
 #pragma warning disable CS0618
 using Microsoft.Kiota.Abstractions;
 using Microsoft.Kiota.Abstractions.Serialization;
-using PlaygroundIntegratedSdkStub.Models;
+using PlaygroundIntegratedSdk.Models;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -44,19 +44,19 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic.Public
             var requestInfo = ToGetRequestInformation(requestConfiguration);
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
-                { "400", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "401", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "403", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "405", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "408", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "409", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "415", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "422", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "424", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "500", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "502", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "503", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "504", PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "400", PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "401", PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "403", PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "405", PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "408", PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "409", PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "415", PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "422", PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "424", PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "500", PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "502", PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "503", PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "504", PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
             };
             return await this.RequestAdapter.SendPrimitiveAsync<string>(requestInfo, errorMapping, cancellationToken).ConfigureAwait(false);
         }

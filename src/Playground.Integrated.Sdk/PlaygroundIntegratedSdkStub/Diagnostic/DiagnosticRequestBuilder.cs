@@ -1,7 +1,7 @@
 using PlaygroundIntegratedSdkStub.Diagnostic.Delete;
 using PlaygroundIntegratedSdkStub.Diagnostic.Get;
-using PlaygroundIntegratedSdkStub.Diagnostic.GetAppInfo;
-using PlaygroundIntegratedSdkStub.Diagnostic.GetForwardedHeadersInfo;
+using PlaygroundIntegratedSdk.Diagnostic.GetAppInfo;
+using PlaygroundIntegratedSdk.Diagnostic.GetForwardedHeadersInfo;
 using PlaygroundIntegratedSdkStub.Diagnostic.GetHeaders;
 using PlaygroundIntegratedSdkStub.Diagnostic.LongRunningTaskWithCancellationHandle;
 using PlaygroundIntegratedSdkStub.Diagnostic.Options;
@@ -14,13 +14,13 @@ using PlaygroundIntegratedSdkStub.Diagnostic.Public;
 using PlaygroundIntegratedSdkStub.Diagnostic.Put;
 using PlaygroundIntegratedSdkStub.Diagnostic.SimulateLogging;
 using PlaygroundIntegratedSdkStub.Diagnostic.StreamAsyncEnumerable;
-using PlaygroundIntegratedSdkStub.Diagnostic.StreamJsonWithPipeWriter;
-using PlaygroundIntegratedSdkStub.Diagnostic.StreamNdjson;
-using PlaygroundIntegratedSdkStub.Diagnostic.StreamSse;
-using PlaygroundIntegratedSdkStub.Diagnostic.StreamText;
-using PlaygroundIntegratedSdkStub.Diagnostic.ThrowAggregateExceptionWrappingHttpRequestException;
-using PlaygroundIntegratedSdkStub.Diagnostic.ThrowHttpRequestExceptionTransportFailure;
-using PlaygroundIntegratedSdkStub.Diagnostic.ThrowHttpRequestExceptionUpstream4xx;
+using PlaygroundIntegratedSdk.Diagnostic.StreamJsonWithPipeWriter;
+using PlaygroundIntegratedSdk.Diagnostic.StreamNdjson;
+using PlaygroundIntegratedSdk.Diagnostic.StreamSse;
+using PlaygroundIntegratedSdk.Diagnostic.StreamText;
+using PlaygroundIntegratedSdk.Diagnostic.ThrowAggregateExceptionWrappingHttpRequestException;
+using PlaygroundIntegratedSdk.Diagnostic.ThrowHttpRequestExceptionTransportFailure;
+using PlaygroundIntegratedSdk.Diagnostic.ThrowHttpRequestExceptionUpstream4xx;
 using PlaygroundIntegratedSdkStub.Diagnostic.ThrowHttpRequestExceptionUpstream5xx;
 using PlaygroundIntegratedSdkStub.Diagnostic.ThrowInvalidOperationException;
 using System.CodeDom.Compiler;
@@ -44,16 +44,16 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic
         /// <summary>
         /// The GetAppInfo property
         /// </summary>
-        public global::PlaygroundIntegratedSdkStub.Diagnostic.GetAppInfo.GetAppInfoRequestBuilder GetAppInfo
+        public global::PlaygroundIntegratedSdk.Diagnostic.GetAppInfo.GetAppInfoRequestBuilder GetAppInfo
         {
-            get => new global::PlaygroundIntegratedSdkStub.Diagnostic.GetAppInfo.GetAppInfoRequestBuilder(PathParameters, RequestAdapter);
+            get => new global::PlaygroundIntegratedSdk.Diagnostic.GetAppInfo.GetAppInfoRequestBuilder(PathParameters, RequestAdapter);
         }
         /// <summary>
         /// The GetForwardedHeadersInfo property
         /// </summary>
-        public global::PlaygroundIntegratedSdkStub.Diagnostic.GetForwardedHeadersInfo.GetForwardedHeadersInfoRequestBuilder GetForwardedHeadersInfo
+        public global::PlaygroundIntegratedSdk.Diagnostic.GetForwardedHeadersInfo.GetForwardedHeadersInfoRequestBuilder GetForwardedHeadersInfo
         {
-            get => new global::PlaygroundIntegratedSdkStub.Diagnostic.GetForwardedHeadersInfo.GetForwardedHeadersInfoRequestBuilder(PathParameters, RequestAdapter);
+            get => new global::PlaygroundIntegratedSdk.Diagnostic.GetForwardedHeadersInfo.GetForwardedHeadersInfoRequestBuilder(PathParameters, RequestAdapter);
         }
         /// <summary>
         /// The GetHeaders property
@@ -149,51 +149,51 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic
         /// <summary>
         /// The StreamJsonWithPipeWriter property
         /// </summary>
-        public global::PlaygroundIntegratedSdkStub.Diagnostic.StreamJsonWithPipeWriter.StreamJsonWithPipeWriterRequestBuilder StreamJsonWithPipeWriter
+        public global::PlaygroundIntegratedSdk.Diagnostic.StreamJsonWithPipeWriter.StreamJsonWithPipeWriterRequestBuilder StreamJsonWithPipeWriter
         {
-            get => new global::PlaygroundIntegratedSdkStub.Diagnostic.StreamJsonWithPipeWriter.StreamJsonWithPipeWriterRequestBuilder(PathParameters, RequestAdapter);
+            get => new global::PlaygroundIntegratedSdk.Diagnostic.StreamJsonWithPipeWriter.StreamJsonWithPipeWriterRequestBuilder(PathParameters, RequestAdapter);
         }
         /// <summary>
         /// The StreamNdjson property
         /// </summary>
-        public global::PlaygroundIntegratedSdkStub.Diagnostic.StreamNdjson.StreamNdjsonRequestBuilder StreamNdjson
+        public global::PlaygroundIntegratedSdk.Diagnostic.StreamNdjson.StreamNdjsonRequestBuilder StreamNdjson
         {
-            get => new global::PlaygroundIntegratedSdkStub.Diagnostic.StreamNdjson.StreamNdjsonRequestBuilder(PathParameters, RequestAdapter);
+            get => new global::PlaygroundIntegratedSdk.Diagnostic.StreamNdjson.StreamNdjsonRequestBuilder(PathParameters, RequestAdapter);
         }
         /// <summary>
         /// The StreamSse property
         /// </summary>
-        public global::PlaygroundIntegratedSdkStub.Diagnostic.StreamSse.StreamSseRequestBuilder StreamSse
+        public global::PlaygroundIntegratedSdk.Diagnostic.StreamSse.StreamSseRequestBuilder StreamSse
         {
-            get => new global::PlaygroundIntegratedSdkStub.Diagnostic.StreamSse.StreamSseRequestBuilder(PathParameters, RequestAdapter);
+            get => new global::PlaygroundIntegratedSdk.Diagnostic.StreamSse.StreamSseRequestBuilder(PathParameters, RequestAdapter);
         }
         /// <summary>
         /// The StreamText property
         /// </summary>
-        public global::PlaygroundIntegratedSdkStub.Diagnostic.StreamText.StreamTextRequestBuilder StreamText
+        public global::PlaygroundIntegratedSdk.Diagnostic.StreamText.StreamTextRequestBuilder StreamText
         {
-            get => new global::PlaygroundIntegratedSdkStub.Diagnostic.StreamText.StreamTextRequestBuilder(PathParameters, RequestAdapter);
+            get => new global::PlaygroundIntegratedSdk.Diagnostic.StreamText.StreamTextRequestBuilder(PathParameters, RequestAdapter);
         }
         /// <summary>
         /// The ThrowAggregateExceptionWrappingHttpRequestException property
         /// </summary>
-        public global::PlaygroundIntegratedSdkStub.Diagnostic.ThrowAggregateExceptionWrappingHttpRequestException.ThrowAggregateExceptionWrappingHttpRequestExceptionRequestBuilder ThrowAggregateExceptionWrappingHttpRequestException
+        public global::PlaygroundIntegratedSdk.Diagnostic.ThrowAggregateExceptionWrappingHttpRequestException.ThrowAggregateExceptionWrappingHttpRequestExceptionRequestBuilder ThrowAggregateExceptionWrappingHttpRequestException
         {
-            get => new global::PlaygroundIntegratedSdkStub.Diagnostic.ThrowAggregateExceptionWrappingHttpRequestException.ThrowAggregateExceptionWrappingHttpRequestExceptionRequestBuilder(PathParameters, RequestAdapter);
+            get => new global::PlaygroundIntegratedSdk.Diagnostic.ThrowAggregateExceptionWrappingHttpRequestException.ThrowAggregateExceptionWrappingHttpRequestExceptionRequestBuilder(PathParameters, RequestAdapter);
         }
         /// <summary>
         /// The ThrowHttpRequestExceptionTransportFailure property
         /// </summary>
-        public global::PlaygroundIntegratedSdkStub.Diagnostic.ThrowHttpRequestExceptionTransportFailure.ThrowHttpRequestExceptionTransportFailureRequestBuilder ThrowHttpRequestExceptionTransportFailure
+        public global::PlaygroundIntegratedSdk.Diagnostic.ThrowHttpRequestExceptionTransportFailure.ThrowHttpRequestExceptionTransportFailureRequestBuilder ThrowHttpRequestExceptionTransportFailure
         {
-            get => new global::PlaygroundIntegratedSdkStub.Diagnostic.ThrowHttpRequestExceptionTransportFailure.ThrowHttpRequestExceptionTransportFailureRequestBuilder(PathParameters, RequestAdapter);
+            get => new global::PlaygroundIntegratedSdk.Diagnostic.ThrowHttpRequestExceptionTransportFailure.ThrowHttpRequestExceptionTransportFailureRequestBuilder(PathParameters, RequestAdapter);
         }
         /// <summary>
         /// The ThrowHttpRequestExceptionUpstream4xx property
         /// </summary>
-        public global::PlaygroundIntegratedSdkStub.Diagnostic.ThrowHttpRequestExceptionUpstream4xx.ThrowHttpRequestExceptionUpstream4xxRequestBuilder ThrowHttpRequestExceptionUpstream4xx
+        public global::PlaygroundIntegratedSdk.Diagnostic.ThrowHttpRequestExceptionUpstream4xx.ThrowHttpRequestExceptionUpstream4xxRequestBuilder ThrowHttpRequestExceptionUpstream4xx
         {
-            get => new global::PlaygroundIntegratedSdkStub.Diagnostic.ThrowHttpRequestExceptionUpstream4xx.ThrowHttpRequestExceptionUpstream4xxRequestBuilder(PathParameters, RequestAdapter);
+            get => new global::PlaygroundIntegratedSdk.Diagnostic.ThrowHttpRequestExceptionUpstream4xx.ThrowHttpRequestExceptionUpstream4xxRequestBuilder(PathParameters, RequestAdapter);
         }
         /// <summary>
         /// The ThrowHttpRequestExceptionUpstream5xx property

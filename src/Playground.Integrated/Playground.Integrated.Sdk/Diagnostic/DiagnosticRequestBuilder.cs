@@ -65,12 +65,12 @@ namespace PlaygroundIntegratedSdk.Diagnostic {
             new global::PlaygroundIntegratedSdk.Diagnostic.Put.PutRequestBuilder(PathParameters, RequestAdapter);
         }
         /// <summary>The simulateLogging property</summary>
-        public global::PlaygroundIntegratedSdk.Diagnostic.SimulateLogging.SimulateLoggingRequestBuilder SimulateLogging { get =>
-            new global::PlaygroundIntegratedSdk.Diagnostic.SimulateLogging.SimulateLoggingRequestBuilder(PathParameters, RequestAdapter);
+        public global::PlaygroundIntegratedSdkStub.Diagnostic.SimulateLogging.SimulateLoggingRequestBuilder SimulateLogging { get =>
+            new global::PlaygroundIntegratedSdkStub.Diagnostic.SimulateLogging.SimulateLoggingRequestBuilder(PathParameters, RequestAdapter);
         }
         /// <summary>The streamAsyncEnumerable property</summary>
-        public global::PlaygroundIntegratedSdk.Diagnostic.StreamAsyncEnumerable.StreamAsyncEnumerableRequestBuilder StreamAsyncEnumerable { get =>
-            new global::PlaygroundIntegratedSdk.Diagnostic.StreamAsyncEnumerable.StreamAsyncEnumerableRequestBuilder(PathParameters, RequestAdapter);
+        public global::PlaygroundIntegratedSdkStub.Diagnostic.StreamAsyncEnumerable.StreamAsyncEnumerableRequestBuilder StreamAsyncEnumerable { get =>
+            new global::PlaygroundIntegratedSdkStub.Diagnostic.StreamAsyncEnumerable.StreamAsyncEnumerableRequestBuilder(PathParameters, RequestAdapter);
         }
         /// <summary>The streamJsonWithPipeWriter property</summary>
         public global::PlaygroundIntegratedSdk.Diagnostic.StreamJsonWithPipeWriter.StreamJsonWithPipeWriterRequestBuilder StreamJsonWithPipeWriter { get =>

@@ -1,7 +1,7 @@
 #pragma warning disable CS0618
 using Microsoft.Kiota.Abstractions;
 using Microsoft.Kiota.Abstractions.Serialization;
-using PlaygroundIntegratedSdkStub.Models;
+using PlaygroundIntegratedSdk.Models;
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -54,19 +54,19 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic.Get
             var requestInfo = ToGetRequestInformation(requestConfiguration);
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
-                {"400", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"401", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"403", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"405", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"408", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"409", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"415", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"422", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"424", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"500", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"502", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"503", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"504", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"400", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"401", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"403", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"405", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"408", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"409", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"415", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"422", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"424", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"500", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"502", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"503", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"504", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
             };
             return await this.RequestAdapter.SendAsync<GetGetResponse>(requestInfo, global::PlaygroundIntegratedSdkStub.Diagnostic.Get.GetGetResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
         }
@@ -95,19 +95,19 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic.Get
             var requestInfo = ToGetRequestInformation(requestConfiguration);
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
-                {"400", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"401", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"403", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"405", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"408", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"409", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"415", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"422", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"424", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"500", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"502", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"503", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"504", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"400", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"401", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"403", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"405", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"408", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"409", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"415", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"422", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"424", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"500", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"502", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"503", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"504", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
             };
             return await this.RequestAdapter.SendAsync<GetResponse>(requestInfo, global::PlaygroundIntegratedSdkStub.Diagnostic.Get.GetResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
         }

@@ -92,19 +92,19 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic.LongRunningTaskWithCancellation
             var requestInfo = ToPostRequestInformation(requestConfiguration);
             var errorMapping = new Dictionary<string, global::Microsoft.Kiota.Abstractions.Serialization.ParsableFactory<global::Microsoft.Kiota.Abstractions.Serialization.IParsable>>
             {
-                { "400", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "401", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "403", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "405", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "408", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "409", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "415", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "422", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "424", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "500", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "502", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "503", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
-                { "504", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "400", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "401", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "403", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "405", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "408", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "409", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "415", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "422", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "424", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "500", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "502", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "503", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
+                { "504", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue },
             };
             return await this.RequestAdapter.SendPrimitiveAsync<string?>(requestInfo, errorMapping, cancellationToken).ConfigureAwait(false);
         }

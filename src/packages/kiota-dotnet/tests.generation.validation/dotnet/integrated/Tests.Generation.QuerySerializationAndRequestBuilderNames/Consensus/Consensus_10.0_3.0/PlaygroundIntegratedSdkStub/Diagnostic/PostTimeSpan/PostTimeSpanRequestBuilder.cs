@@ -2,7 +2,7 @@
 using Microsoft.Kiota.Abstractions;
 using Microsoft.Kiota.Abstractions.Extensions;
 using Microsoft.Kiota.Abstractions.Serialization;
-using PlaygroundIntegratedSdkStub.Models;
+using PlaygroundIntegratedSdk.Models;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -49,19 +49,19 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic.PostTimeSpan {
             #pragma warning disable CS0618
             RequestInformation requestInfo = ToPostRequestInformation(requestConfiguration);
             global::System.Collections.Generic.Dictionary<string, global::Microsoft.Kiota.Abstractions.Serialization.ParsableFactory<global::Microsoft.Kiota.Abstractions.Serialization.IParsable>> errorMapping = new global::System.Collections.Generic.Dictionary<string, global::Microsoft.Kiota.Abstractions.Serialization.ParsableFactory<global::Microsoft.Kiota.Abstractions.Serialization.IParsable>> {
-                {"400", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"401", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"403", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"405", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"408", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"409", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"415", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"422", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"424", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"500", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"502", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"503", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
-                {"504", global::PlaygroundIntegratedSdkStub.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"400", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"401", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"403", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"405", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"408", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"409", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"415", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"422", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"424", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"500", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"502", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"503", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
+                {"504", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
             };
             return await this.RequestAdapter.SendPrimitiveAsync<string>(requestInfo, errorMapping, cancellationToken).ConfigureAwait(false);
             #pragma warning restore CS0618
