@@ -69,7 +69,7 @@ namespace PlaygroundIntegratedSdk.Diagnostic.Put {
         public RequestInformation ToPutRequestInformation(Action<RequestConfiguration<global::PlaygroundIntegratedSdk.Diagnostic.Put.PutRequestBuilder.PutRequestBuilderPutQueryParameters>>? requestConfiguration = default)
         {
             #pragma warning restore CS0618
-            var requestInfo = new RequestInformation(Method.CONNECT, UrlTemplate, PathParameters);
+            var requestInfo = new RequestInformation(Method.PUT, UrlTemplate, PathParameters);
             requestInfo.Configure(requestConfiguration);
             requestInfo.Headers.TryAdd("Accept", "application/problem+json");
             return requestInfo;
