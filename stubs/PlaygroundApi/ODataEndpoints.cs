@@ -58,7 +58,8 @@ internal static class ODataEndpoints
                 }), skip, top));
         app.MapGet("/odata/mock-organizations/({key})/gettotalemployeecount()", (Guid key, IConfiguration configuration, Stores stores) =>
             configuration.GetSection("Organizations").Get<Organization[]>()?.Any(organization => organization.Id == key) == true
-                ? Results.Json(new { value = stores.Employees.Values.Count(employee => employee["organizationId"]?.ToString() == key.ToString()) })
+                ? Results.Json(new { value = stores.Employees.Values.Count(employee =>
+                    Guid.TryParse(employee["organizationId"]?.ToString(), out var organizationId) && organizationId == key) })
                 : Problems.NotFound($"No organization with key {key}."));
 
         var employees = app.MapGroup("/odata/v1/mock-employees");

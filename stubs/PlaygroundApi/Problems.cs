@@ -3,10 +3,11 @@ namespace PlaygroundApi;
 
 internal static class Problems
 {
-    /// <summary>The status an exception is answered with: an upstream status it carries, 503 for a failed transport, else 500.</summary>
+    /// <summary>The status an exception is answered with: the status a bad request carries, an upstream status it carries, 503 for a failed transport, else 500.</summary>
     public static int StatusCodeFor(Exception error) => error switch
     {
         AggregateException { InnerException: { } inner } => StatusCodeFor(inner),
+        BadHttpRequestException badRequest => badRequest.StatusCode,
         HttpRequestException { StatusCode: { } status } => (int)status,
         HttpRequestException => StatusCodes.Status503ServiceUnavailable,
         _ => StatusCodes.Status500InternalServerError,

@@ -8,6 +8,8 @@ var builder = WebApplication.CreateBuilder(args);
 builder.Services.AddProblemDetails();
 builder.Services.AddServiceDiscovery();
 builder.Services.AddSingleton<Stores>();
+// A parameter that is missing or does not bind is thrown in every environment, so the one handler below answers it.
+builder.Services.Configure<RouteHandlerOptions>(options => options.ThrowOnBadRequest = true);
 
 var app = builder.Build();
 

@@ -108,6 +108,9 @@ public class DiagnosticTests(PlaygroundApiFixture api) : IClassFixture<Playgroun
 
         var items = Assert.IsType<UntypedArray>(stream).GetValue().Cast<UntypedObject>();
         Assert.Equal([1, 2, 3, 4], items.Select(item => ((UntypedInteger)item.GetValue()["index"]).GetValue()));
+        var missing = await Assert.ThrowsAsync<ProblemDetails>(() => Diagnostic.StreamAsyncEnumerable.GetAsync());
+        Assert.Equal(400, missing.ResponseStatusCode);
+        Assert.Contains("itemCount", missing.Detail);
     }
 
     [Fact]

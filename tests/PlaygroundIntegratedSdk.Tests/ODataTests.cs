@@ -78,16 +78,16 @@ public class ODataTests(PlaygroundApiFixture api) : IClassFixture<PlaygroundApiF
     {
         var organization = api.Services.GetRequiredService<IConfiguration>().GetValue<Guid>("Organizations:1:Id");
         var other = api.Services.GetRequiredService<IConfiguration>().GetValue<Guid>("Organizations:0:Id");
-        foreach (var (name, organizationId) in new[] { ("Grace", organization), ("Linus", organization), ("Ken", other) })
+        foreach (var (name, organizationId) in new[] { ("Grace", organization.ToString()), ("Linus", organization.ToString()), ("Ken", other.ToString()), ("Dennis", organization.ToString("B").ToUpperInvariant()) })
         {
             var employee = Employee(name, "Engineering");
-            employee.AdditionalData["organizationId"] = organizationId.ToString();
+            employee.AdditionalData["organizationId"] = organizationId;
             await Odata.V1.MockEmployees.PostAsync(employee);
         }
 
         var count = await Odata.MockOrganizations.WithKey(organization).Gettotalemployeecount.GetAsync();
 
-        Assert.Equal(2, ((UntypedInteger)((UntypedObject)count).GetValue()["value"]).GetValue());
+        Assert.Equal(3, ((UntypedInteger)((UntypedObject)count).GetValue()["value"]).GetValue());
         var unknown = await Assert.ThrowsAsync<ApiException>(() => Odata.MockOrganizations.WithKey(Guid.NewGuid()).Gettotalemployeecount.GetAsync());
         Assert.Equal(404, unknown.ResponseStatusCode);
     }
