@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 namespace PlaygroundIntegratedSdk.Diagnostic.GetHeaders {
     /// <summary>
-    /// Composed type wrapper for classes <see cref="global::PlaygroundIntegratedSdk.Diagnostic.GetHeaders.GetResponse"/>
+    /// Composed type wrapper for classes <see cref="global::PlaygroundIntegratedSdk.Diagnostic.GetHeaders.GetHeadersResponse"/>
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
     public partial class GetHeadersGetResponse : IAdditionalDataHolder, IBackedModel, IParsable {

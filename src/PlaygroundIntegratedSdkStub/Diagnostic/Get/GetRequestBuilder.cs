@@ -36,19 +36,19 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic.Get
         /// <returns>A <see cref="GetGetResponse"/></returns>
         /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
         /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 400 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 401 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 403 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 405 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 408 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 409 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 415 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 422 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 424 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 500 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 502 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 503 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 504 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 400 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 401 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 403 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 405 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 408 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 409 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 415 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 422 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 424 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 500 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 502 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 503 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 504 status code</exception>
         public async Task<GetGetResponse?> GetAsGetGetResponseAsync(Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
         {
             var requestInfo = ToGetRequestInformation(requestConfiguration);
@@ -76,19 +76,19 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic.Get
         /// <returns>A <see cref="GetResponse"/></returns>
         /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
         /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 400 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 401 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 403 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 405 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 408 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 409 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 415 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 422 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 424 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 500 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 502 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 503 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 504 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 400 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 401 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 403 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 405 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 408 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 409 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 415 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 422 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 424 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 500 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 502 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 503 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 504 status code</exception>
         [Obsolete("This method is obsolete. Use GetAsGetGetResponseAsync instead.")]
         public async Task<GetResponse?> GetAsync(Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
         {

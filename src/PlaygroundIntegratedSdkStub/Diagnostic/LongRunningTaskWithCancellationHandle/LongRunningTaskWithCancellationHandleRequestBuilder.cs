@@ -73,19 +73,19 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic.LongRunningTaskWithCancellation
         /// </remarks>
         /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
         /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 400 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 401 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 403 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 405 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 408 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 409 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 415 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 422 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 424 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 500 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 502 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 503 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 504 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 400 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 401 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 403 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 405 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 408 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 409 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 415 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 422 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 424 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 500 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 502 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 503 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 504 status code</exception>
         /// <returns>A primitive</returns>
         public async Task<string?> PostAsync(Action<RequestConfiguration<global::PlaygroundIntegratedSdkStub.Diagnostic.LongRunningTaskWithCancellationHandle.LongRunningTaskWithCancellationHandleRequestBuilder.LongRunningTaskWithCancellationHandleRequestBuilderPostQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
         {

@@ -74,19 +74,19 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic.Options {
         /// </remarks>
         /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
         /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 400 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 401 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 403 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 405 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 408 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 409 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 415 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 422 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 424 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 500 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 502 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 503 status code</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">When receiving a 504 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 400 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 401 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 403 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 405 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 408 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 409 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 415 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 422 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 424 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 500 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 502 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 503 status code</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">When receiving a 504 status code</exception>
         /// <returns>The deserialized content</returns>
         public async Task<Stream?> OptionsAsync(Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
         {

@@ -17,7 +17,7 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic.Public
     public class PublicRequestBuilder : BaseRequestBuilder
     #pragma warning restore CS1591
     {
-        // <summary>
+        /// <summary>
         /// Instantiates a new <see cref="global::PlaygroundIntegratedSdkStub.Diagnostic.Public.PublicRequestBuilder"/> and sets the default values.
         /// </summary>
         /// <param name="pathParameters">The raw url decoded path parameters.</param>

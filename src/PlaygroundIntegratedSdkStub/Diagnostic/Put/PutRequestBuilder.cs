@@ -18,7 +18,7 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic.Put
     public class PutRequestBuilder : BaseRequestBuilder
     #pragma warning restore CS1591
     {
-        // <summary>
+        /// <summary>
         /// Instantiates a new <see cref="global::PlaygroundIntegratedSdkStub.Diagnostic.Put.PutRequestBuilder"/> and sets the default values.
         /// </summary>
         /// <param name="pathParameters">The raw url decoded path parameters.</param>

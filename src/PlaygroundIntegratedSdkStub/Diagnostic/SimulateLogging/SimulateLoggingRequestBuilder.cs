@@ -17,7 +17,7 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic.SimulateLogging
     public class SimulateLoggingRequestBuilder : BaseRequestBuilder
     #pragma warning restore CS1591
     {
-        // <summary>
+        /// <summary>
         /// Instantiates a new <see cref="global::PlaygroundIntegratedSdkStub.Diagnostic.SimulateLogging.SimulateLoggingRequestBuilder"/> and sets the default values.
         /// </summary>
         /// <param name="pathParameters">The raw url decoded path parameters.</param>

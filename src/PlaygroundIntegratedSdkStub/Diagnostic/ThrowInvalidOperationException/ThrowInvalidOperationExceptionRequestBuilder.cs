@@ -37,8 +37,8 @@ namespace PlaygroundIntegratedSdkStub.Diagnostic.ThrowInvalidOperationException
         /// <returns>A <see cref="global::System.IO.Stream"/></returns>
         /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
         /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">4XX Client error</exception>
-        /// <exception cref="global::PlaygroundIntegratedSdkStub.Models.ProblemDetails">5XX Server error</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">4XX Client error</exception>
+        /// <exception cref="global::PlaygroundIntegratedSdk.Models.ProblemDetails">5XX Server error</exception>
         public async Task<global::System.IO.Stream?> PostAsync(Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
         {
             var requestInfo = ToPostRequestInformation(requestConfiguration);

@@ -30,7 +30,7 @@ namespace PlaygroundIntegratedSdk.Api.InternationalizationTest.Datetimeformat.Ge
         public GetDateTimeOffsetUtcRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/api/internationalization-test/datetimeformat/get-date-time-offset-utc", rawUrl)
         {
         }
-        /// <returns>A <see cref="DateTimeOffset?"/></returns>
+        /// <returns>A <see cref="DateTimeOffset"/></returns>
         /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
         /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
 #if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
