@@ -97,9 +97,9 @@ namespace PlaygroundIntegratedSdk.Models {
             {
                 if(writer == null) throw new ArgumentNullException(nameof(writer));
                 if(ApiSuccessJsonResponseOfPgFlatDto2ResultMember1 is not null) {
-                    writer.WriteObjectValue<ApiSuccessJsonResponseOfPgFlatDto2_resultMember1>((string?)null, ApiSuccessJsonResponseOfPgFlatDto2ResultMember1);
+                    writer.WriteObjectValue<ApiSuccessJsonResponseOfPgFlatDto2_resultMember1>(null, ApiSuccessJsonResponseOfPgFlatDto2ResultMember1);
                 } else if(PgFlatDto2 is not null) {
-                    writer.WriteObjectValue<PgFlatDto2>((string?)null, PgFlatDto2);
+                    writer.WriteObjectValue<PgFlatDto2>(null, PgFlatDto2);
                 }
             }
         }

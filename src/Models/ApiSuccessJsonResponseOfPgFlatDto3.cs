@@ -97,9 +97,9 @@ namespace PlaygroundIntegratedSdk.Models {
             {
                 if(writer == null) throw new ArgumentNullException(nameof(writer));
                 if(ApiSuccessJsonResponseOfPgFlatDto3ResultMember1 is not null) {
-                    writer.WriteObjectValue<ApiSuccessJsonResponseOfPgFlatDto3_resultMember1>((string?)null, ApiSuccessJsonResponseOfPgFlatDto3ResultMember1);
+                    writer.WriteObjectValue<ApiSuccessJsonResponseOfPgFlatDto3_resultMember1>(null, ApiSuccessJsonResponseOfPgFlatDto3ResultMember1);
                 } else if(PgFlatDto3 is not null) {
-                    writer.WriteObjectValue<PgFlatDto3>((string?)null, PgFlatDto3);
+                    writer.WriteObjectValue<PgFlatDto3>(null, PgFlatDto3);
                 }
             }
         }

@@ -22,20 +22,19 @@ public static class FakerUtils
         var categories = new[] { "System", "Network", "Database", "Storage", "Security" };
         for (var i = 0; i < count; i++)
         {
-            var item = new DiagnosticItem
+            list.Add(new DiagnosticItem
             {
                 Name = $"MockItem-{i + 1}",
                 Description = $"Mock diagnostic item #{i + 1}",
                 Category = categories[i % categories.Length],
                 CreatedAt = baseTime.AddMinutes(-i * 15),
                 IsActive = i % 2 == 0
-            };
-            list.Add(item);
+            });
         }
         return list;
     }
 
-        /// <summary>A small, fixed sample list.</summary>
+    /// <summary>A small, fixed sample list.</summary>
     public static IReadOnlyList<DiagnosticItem> MockDiagnoticItemsSample { get; } = new List<DiagnosticItem>
     {
         new()

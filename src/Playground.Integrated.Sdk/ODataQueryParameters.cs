@@ -44,13 +44,13 @@ public record ODataQueryParameters : QueryParametersBase
     {
         if (base.PrintMembers(builder)) builder.Append(", ");
         builder.Append("Filter = ");
-        builder.Append((object?)Filter);
+        builder.Append(Filter);
         builder.Append(", Select = ");
-        builder.Append((object?)Select);
+        builder.Append(Select);
         builder.Append(", Expand = ");
-        builder.Append((object?)Expand);
+        builder.Append(Expand);
         builder.Append(", OrderBy = ");
-        builder.Append((object?)OrderBy);
+        builder.Append(OrderBy);
         builder.Append(", Top = ");
         builder.Append(Top.ToString());
         builder.Append(", Skip = ");
@@ -58,9 +58,9 @@ public record ODataQueryParameters : QueryParametersBase
         builder.Append(", Count = ");
         builder.Append(Count.ToString());
         builder.Append(", Search = ");
-        builder.Append((object?)Search);
+        builder.Append(Search);
         builder.Append(", Format = ");
-        builder.Append((object?)Format);
+        builder.Append(Format);
         return true;
     }
 }

@@ -69,7 +69,7 @@ namespace PlaygroundIntegratedSdk.Table.MockTodoItems {
                 {"504", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
             };
             #pragma warning restore CS0612
-            return await base.RequestAdapter.SendAsync<global::PlaygroundIntegratedSdk.Models.MockTodoItemPage>(requestInfo, global::PlaygroundIntegratedSdk.Models.MockTodoItemPage.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
+            return await RequestAdapter.SendAsync<global::PlaygroundIntegratedSdk.Models.MockTodoItemPage>(requestInfo, global::PlaygroundIntegratedSdk.Models.MockTodoItemPage.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
         }
         /// <summary>
         /// Creates a new item in this table.
@@ -104,7 +104,7 @@ namespace PlaygroundIntegratedSdk.Table.MockTodoItems {
                 {"504", global::PlaygroundIntegratedSdk.Models.ProblemDetails.CreateFromDiscriminatorValue},
             };
             #pragma warning restore CS0612
-            return await base.RequestAdapter.SendAsync<global::PlaygroundIntegratedSdk.Models.MockTodoItem>(requestInfo, global::PlaygroundIntegratedSdk.Models.MockTodoItem.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
+            return await RequestAdapter.SendAsync<global::PlaygroundIntegratedSdk.Models.MockTodoItem>(requestInfo, global::PlaygroundIntegratedSdk.Models.MockTodoItem.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
         }
         /// <summary>
         /// Gets a paginated list of items in this table.

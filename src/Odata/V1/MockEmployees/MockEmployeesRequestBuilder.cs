@@ -33,7 +33,8 @@ namespace PlaygroundIntegratedSdk.Odata.V1.MockEmployees {
         /// </summary>
         /// <param name="position">The unique identifier of mockEmployee</param>
         /// <returns>A <see cref="global::PlaygroundIntegratedSdk.Odata.V1.MockEmployees.Item.MockEmployeesItemRequestBuilder"/></returns>
-        [Obsolete("This indexer is deprecated and will be removed in the next major version. Use the one with the typed parameter instead.")]        public global::PlaygroundIntegratedSdk.Odata.V1.MockEmployees.Item.MockEmployeesItemRequestBuilder this[string position] { get {
+        [Obsolete("This indexer is deprecated and will be removed in the next major version. Use the one with the typed parameter instead.")]
+        public global::PlaygroundIntegratedSdk.Odata.V1.MockEmployees.Item.MockEmployeesItemRequestBuilder this[string position] { get {
             var urlTplParams = new Dictionary<string, object>(PathParameters);
             if(!string.IsNullOrWhiteSpace(position)) { urlTplParams.Add("id", position); }
             return new global::PlaygroundIntegratedSdk.Odata.V1.MockEmployees.Item.MockEmployeesItemRequestBuilder(urlTplParams, RequestAdapter);

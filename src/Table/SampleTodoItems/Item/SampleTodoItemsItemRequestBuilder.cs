@@ -45,7 +45,7 @@ namespace PlaygroundIntegratedSdk.Table.SampleTodoItems.Item {
                 {"412", global::PlaygroundIntegratedSdk.Models.SampleTodoItem.CreateFromDiscriminatorValue},
             };
             #pragma warning restore CS0612
-            await base.RequestAdapter.SendNoContentAsync(requestInfo, errorMapping, cancellationToken).ConfigureAwait(false);
+            await RequestAdapter.SendNoContentAsync(requestInfo, errorMapping, cancellationToken).ConfigureAwait(false);
         }
         /// <summary>
         /// Gets an item from a table by its string ID.
@@ -57,7 +57,7 @@ namespace PlaygroundIntegratedSdk.Table.SampleTodoItems.Item {
         public async global::System.Threading.Tasks.Task<global::PlaygroundIntegratedSdk.Models.SampleTodoItem?> GetAsync(Action<RequestConfiguration<global::PlaygroundIntegratedSdk.Table.SampleTodoItems.Item.SampleTodoItemsItemRequestBuilder.SampleTodoItemsItemRequestBuilderGetQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
         {
             var requestInfo = ToGetRequestInformation(requestConfiguration);
-            return await base.RequestAdapter.SendAsync<global::PlaygroundIntegratedSdk.Models.SampleTodoItem>(requestInfo, global::PlaygroundIntegratedSdk.Models.SampleTodoItem.CreateFromDiscriminatorValue, default, cancellationToken).ConfigureAwait(false);
+            return await RequestAdapter.SendAsync<global::PlaygroundIntegratedSdk.Models.SampleTodoItem>(requestInfo, global::PlaygroundIntegratedSdk.Models.SampleTodoItem.CreateFromDiscriminatorValue, default, cancellationToken).ConfigureAwait(false);
         }
         /// <summary>
         /// Update an item in a table by its string ID. This endpoint can be used with optimistic concurrency.
@@ -80,7 +80,7 @@ namespace PlaygroundIntegratedSdk.Table.SampleTodoItems.Item {
                 {"412", global::PlaygroundIntegratedSdk.Models.SampleTodoItem.CreateFromDiscriminatorValue},
             };
             #pragma warning restore CS0612
-            return await base.RequestAdapter.SendAsync<global::PlaygroundIntegratedSdk.Models.SampleTodoItem>(requestInfo, global::PlaygroundIntegratedSdk.Models.SampleTodoItem.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
+            return await RequestAdapter.SendAsync<global::PlaygroundIntegratedSdk.Models.SampleTodoItem>(requestInfo, global::PlaygroundIntegratedSdk.Models.SampleTodoItem.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
         }
         /// <summary>
         /// Deletes an item from a table by its string ID.
