@@ -29,14 +29,16 @@ public class ODataQueryParametersBuilder
     /// <summary>Sets the <c>$select</c> clause from one or more property names.</summary>
     public ODataQueryParametersBuilder Select(params string[] properties)
     {
-        this.select = string.Join(',', properties.Where(p => !string.IsNullOrWhiteSpace(p)).Select(p => p.Trim()));
+        var joined = string.Join(',', properties.Where(p => !string.IsNullOrWhiteSpace(p)).Select(p => p.Trim()));
+        this.select = joined.Length == 0 ? null : joined;
         return this;
     }
 
     /// <summary>Sets the <c>$expand</c> clause from one or more navigation properties.</summary>
     public ODataQueryParametersBuilder Expand(params string[] properties)
     {
-        this.expand = string.Join(',', properties.Where(p => !string.IsNullOrWhiteSpace(p)).Select(p => p.Trim()));
+        var joined = string.Join(',', properties.Where(p => !string.IsNullOrWhiteSpace(p)).Select(p => p.Trim()));
+        this.expand = joined.Length == 0 ? null : joined;
         return this;
     }
 
